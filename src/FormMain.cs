@@ -77,9 +77,10 @@ namespace Y13R
                         labelSerialStatus.Text = "串口关闭";
                         serialPort1.PortName = comboBoxSerialNumber.Text;
                         serialPort1.BaudRate = int.Parse(comboBoxBaud.Text);
+                        serialPort1.ReadTimeout = 100;
                         serialPort1.Open();
                         // Each successful open starts a new reader thread. The thread for the port
-                        // closed above has already failed out of its loop.
+                        // closed above ends at its next read, within ReadTimeout.
                         Thread T = new Thread(Receive);
                         T.Start();
                         labelSerialStatus.Text = "串口已打开";
@@ -97,14 +98,17 @@ namespace Y13R
         }
         private void Receive()
         {
+            // The stream of this open: under Mono, closing the port does not wake a blocked read,
+            // and the reopened serialPort1 would keep this thread reading beside the new one.
+            System.IO.Stream stream = serialPort1.BaseStream;
             while (true)
             {
                 try
                 {
                     // Runs on its own thread, which is foreground by default. The loop ends only
-                    // when a read throws; closing the port makes the blocked ReadByte throw, so
-                    // the thread for a closed port stops here.
-                    byte data = (byte)serialPort1.ReadByte();
+                    // when a read throws other than by timing out; the first read after the port
+                    // is closed throws, so the thread for a closed port stops here.
+                    byte data = (byte)stream.ReadByte();
                     //有头
                     if (HeadFlag)
                     {
@@ -142,7 +146,7 @@ namespace Y13R
                     // A frame is ReceiveBuffer[0]+1 bytes: length, address, command, status,
                     // payload, then the XOR checksum at index [0]. The frame is handled as soon as
                     // that many bytes are in, and only if its checksum is right. ReceivePoint is
-                    // not reset here; the next head does that.
+                    // reset then, so the check on the next frame's head does not handle it again.
                     if (ReceivePoint > 3)
                     {
                         if (ReceivePoint == ReceiveBuffer[0] + 1)
@@ -150,9 +154,13 @@ namespace Y13R
                             if (CheckSum(ReceiveBuffer, 0, ReceiveBuffer[0] + 1) == 0)
                             {
                                 CommandProcess();
+                                ReceivePoint = 0;
                             }
                         }
                     }
+                }
+                catch (TimeoutException)
+                {
                 }
                 catch (Exception)
                 {
