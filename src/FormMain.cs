@@ -1007,6 +1007,7 @@ namespace Y13R
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message);
+                return;
             }
             CommandBuffer[4] = 0x37;
             CommandBuffer[5] = 0x21;
@@ -1048,6 +1049,7 @@ namespace Y13R
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message);
+                return;
             }
             CommandBuffer[10] = 0x23;
             CommandBuffer[11] = 0x12;
@@ -1086,9 +1088,9 @@ namespace Y13R
         }
 
         /// <summary>
-        /// Bytes come from Encoding.Default, the system ANSI code page, and are padded with 0 to
-        /// 16. More than 16 bytes overflows data and throws, so the message is shown and the hex
-        /// box keeps its old text.
+        /// Bytes come from GB2312, as the hex box and the block reply read them back, and are
+        /// padded with 0 to 16. More than 16 bytes overflows data and throws, so the message is
+        /// shown and the hex box keeps its old text.
         /// </summary>
         private void textBoxChinese_TextChanged(object sender, EventArgs e)
         {
@@ -1098,7 +1100,7 @@ namespace Y13R
                 try
                 {
                     Encoding e1 = Encoding.GetEncoding("gb2312");
-                    byte[] test = Encoding.Default.GetBytes(textBoxChinese.Text);
+                    byte[] test = e1.GetBytes(textBoxChinese.Text);
                     for (int n = 0; n < test.Length; n++)
                     {
                         data[n] = test[n];

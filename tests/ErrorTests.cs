@@ -36,6 +36,20 @@ namespace Y13R.Tests
         }
 
         [Test]
+        public void SetAddressRefusesANewAddressThatIsNotAByte()
+        {
+            window.Set("textBoxNewAddress", "300");
+            Assert.IsNotNull(Refused("buttonSetAddress"));
+        }
+
+        [Test]
+        public void SetModeRefusesAValueThatIsNotANumber()
+        {
+            window.Set("textBoxModeValue", "abc");
+            Assert.IsNotNull(Refused("buttonSetMode"));
+        }
+
+        [Test]
         public void WithNoCardOnTheReaderTheLogSaysSo()
         {
             TurnCard();

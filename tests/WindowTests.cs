@@ -24,5 +24,20 @@ namespace Y13R.Tests
                 Assert.AreEqual(icon.Size, window.Form.Icon.Size);
             }
         }
+
+        [Test]
+        public void TypedChineseGivesItsGb2312HexAndTypedHexGivesTheChineseBack()
+        {
+            using (Window window = new Window())
+            {
+                window.Type("textBoxChinese", "刷卡成功");
+                Assert.AreEqual("CBA2BFA8B3C9B9A60000000000000000", window.Text("textBoxData"));
+                window.Type("textBoxData", "D3C5C1E9BFC6BCBC0000000000000000");
+                StringAssert.StartsWith("优灵科技", window.Text("textBoxChinese"));
+                window.Type("textBoxChinese", "刷卡成功刷卡成功刷");
+                Assert.IsNotNull(window.Message);
+                Assert.AreEqual("D3C5C1E9BFC6BCBC0000000000000000", window.Text("textBoxData"));
+            }
+        }
     }
 }
