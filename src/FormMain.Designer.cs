@@ -151,7 +151,7 @@ namespace Y13R
             this.comboBoxSerialNumber.Name = "comboBoxSerialNumber";
             this.comboBoxSerialNumber.Size = new System.Drawing.Size(131, 28);
             this.comboBoxSerialNumber.TabIndex = 1;
-            this.comboBoxSerialNumber.SelectedIndexChanged += new System.EventHandler(this.comboBox1_SelectedIndexChanged);
+            this.comboBoxSerialNumber.SelectedIndexChanged += new System.EventHandler(this.comboBoxSerialNumber_SelectedIndexChanged);
             // 
             // comboBoxBaud
             // 
@@ -173,7 +173,7 @@ namespace Y13R
             this.comboBoxBaud.Name = "comboBoxBaud";
             this.comboBoxBaud.Size = new System.Drawing.Size(131, 28);
             this.comboBoxBaud.TabIndex = 9;
-            this.comboBoxBaud.SelectedIndexChanged += new System.EventHandler(this.comboBox3_SelectedIndexChanged);
+            this.comboBoxBaud.SelectedIndexChanged += new System.EventHandler(this.comboBoxBaud_SelectedIndexChanged);
             // 
             // labelBaud
             // 
@@ -1040,8 +1040,8 @@ namespace Y13R
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.Name = "FormMain";
             this.Text = "Y13R测试软件";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Form1_FormClosing);
-            this.Load += new System.EventHandler(this.Form1_Load);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FormMain_FormClosing);
+            this.Load += new System.EventHandler(this.FormMain_Load);
             this.groupBoxSerial.ResumeLayout(false);
             this.groupBoxSerial.PerformLayout();
             this.groupBoxSetting.ResumeLayout(false);

@@ -61,9 +61,9 @@ namespace Y13R
                     {
                         comboBoxSerialNumber.Items.Add(ports[n]);
                     }
-                    // This fires comboBox1_SelectedIndexChanged, which sets reOpen so the port is
-                    // opened on the first selected name. With no ports this line throws, and the
-                    // outer catch ends the tick.
+                    // This fires comboBoxSerialNumber_SelectedIndexChanged, which sets reOpen so
+                    // the port is opened on the first selected name. With no ports this line
+                    // throws, and the outer catch ends the tick.
                     comboBoxSerialNumber.SelectedIndex = 0;
                 }
                 if (reOpen)
@@ -511,7 +511,7 @@ namespace Y13R
         /// Only closes the port and flags it. timer1_Tick reopens it within a second with the new
         /// settings.
         /// </summary>
-        private void comboBox1_SelectedIndexChanged(object sender, EventArgs e)
+        private void comboBoxSerialNumber_SelectedIndexChanged(object sender, EventArgs e)
         {
             try
             {
@@ -529,13 +529,13 @@ namespace Y13R
         /// Kill is needed because the foreground Receive thread, blocked in ReadByte, would keep
         /// the process alive after the form closes.
         /// </summary>
-        private void Form1_FormClosing(object sender, FormClosingEventArgs e)
+        private void FormMain_FormClosing(object sender, FormClosingEventArgs e)
         {
             Application.Exit();
             System.Diagnostics.Process.GetCurrentProcess().Kill();
         }
 
-        private void comboBox3_SelectedIndexChanged(object sender, EventArgs e)
+        private void comboBoxBaud_SelectedIndexChanged(object sender, EventArgs e)
         {
             try
             {
@@ -554,7 +554,7 @@ namespace Y13R
         /// new-baud index 4 is "19200", block index 1 is "1". Setting comboBoxBaud also fires the
         /// reopen handler.
         /// </summary>
-        private void Form1_Load(object sender, EventArgs e)
+        private void FormMain_Load(object sender, EventArgs e)
         {
             comboBoxModeBlock.SelectedIndex = 1;
             comboBoxBaud.SelectedIndex = 2;
